@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Android.Content;
-using Android.Graphics;
 using Android.Runtime;
-using Android.Views;
 using Java.Interop;
 using Java.Lang;
 using Object = Java.Lang.Object;
@@ -14,7 +12,7 @@ using Object = Java.Lang.Object;
 namespace Com.Lorvodor.Mediationsdk
 {
 	[global::Android.Runtime.Register ("com/lorvodor/mediationsdk/LorvoDor", DoNotGenerateAcw=true)]
-	public abstract class LorvoDor : global::Java.Lang.Object {
+	public abstract partial class LorvoDor : global::Java.Lang.Object {
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvodor/mediationsdk/LorvoDor", typeof (LorvoDor));
 
 		internal static IntPtr class_ref {

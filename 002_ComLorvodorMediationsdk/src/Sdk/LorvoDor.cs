@@ -6,35 +6,6 @@ using Java.Interop;
 
 namespace Com.Lorvodor.Mediationsdk.Sdk
 {
-	[Register ("com/lorvodor/mediationsdk/sdk/InterstitialListener", DoNotGenerateAcw=true)]
-	public interface IInterstitialListener : IJavaObject {
-		
-		[Register ("onInterstitialAdClicked", "()V", "GetOnInterstitialAdClickedHandler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdClicked ();
-		
-		[Register ("onInterstitialAdClosed", "()V", "GetOnInterstitialAdClosedHandler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdClosed ();
-		
-		[Register ("onInterstitialAdLoadFailed", "(Lcom/lorvodor/mediationsdk/logger/LorvoDorError;)V", "GetOnInterstitialAdLoadFailed_Lcom_lorvodor_mediationsdk_logger_LorvoDorError_Handler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdLoadFailed (global::Com.Lorvodor.Mediationsdk.Logger.LorvoDorError p0);
-		
-		[Register ("onInterstitialAdOpened", "()V", "GetOnInterstitialAdOpenedHandler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdOpened ();
-		
-		[Register ("onInterstitialAdReady", "()V", "GetOnInterstitialAdReadyHandler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdReady ();
-		
-		[Register ("onInterstitialAdShowFailed", "(Lcom/lorvodor/mediationsdk/logger/LorvoDorError;)V", "GetOnInterstitialAdShowFailed_Lcom_lorvodor_mediationsdk_logger_LorvoDorError_Handler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdShowFailed (global::Com.Lorvodor.Mediationsdk.Logger.LorvoDorError p0);
-		
-		[Register ("onInterstitialAdShowSucceeded", "()V", "GetOnInterstitialAdShowSucceededHandler:Com.Lorvodor.Mediationsdk.Sdk.IInterstitialListenerInvoker, lorvoDor_Xamarin")]
-		void OnInterstitialAdShowSucceeded ();
-		
-	}
-}
-
-namespace Com.Lorvodor.Mediationsdk.Sdk
-{
 	[global::Android.Runtime.Register ("com/lorvodor/mediationsdk/sdk/InterstitialListener", DoNotGenerateAcw=true)]
 	internal class IInterstitialListenerInvoker : global::Java.Lang.Object, IInterstitialListener {
 		IntPtr class_ref;
@@ -373,17 +344,6 @@ namespace Com.Lorvodor.Mediationsdk.Sdk
 		}
 	}
 
-}
-
-namespace Com.Lorvodor.Mediationsdk.Sdk
-{
-	[Register ("com/lorvodor/mediationsdk/sdk/SegmentListener", DoNotGenerateAcw=true)]
-	public interface ISegmentListener : IJavaObject {
-		
-		[Register ("onSegmentReceived", "(Ljava/lang/String;)V", "GetOnSegmentReceived_Ljava_lang_String_Handler:Com.Lorvodor.Mediationsdk.Sdk.ISegmentListenerInvoker, lorvoDor_Xamarin")]
-		void OnSegmentReceived (string p0);
-		
-	}
 }
 
 namespace Com.Lorvodor.Mediationsdk.Sdk
