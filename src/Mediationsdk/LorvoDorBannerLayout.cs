@@ -56,7 +56,7 @@ namespace Com.Lorvodor.Mediationsdk {
 		static void n_SetBannerListener_Lcom_lorvodor_mediationsdk_sdk_BannerListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
 		{
 			global::Com.Lorvodor.Mediationsdk.LorvoDorBannerLayout __this = global::Java.Lang.Object.GetObject<global::Com.Lorvodor.Mediationsdk.LorvoDorBannerLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener listener = (global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener) global::Java.Lang.Object.GetObject<global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener> (native_listener, JniHandleOwnership.DoNotTransfer);
+			global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener listener = global::Java.Lang.Object.GetObject<global::Com.Lorvodor.Mediationsdk.Sdk.IBannerListener> (native_listener, JniHandleOwnership.DoNotTransfer);
 			__this.BannerListener = listener;
 		}
 #pragma warning restore 0169

@@ -10,10 +10,10 @@ namespace Com.Lorvodor.Mediationsdk {
 	public class LorvoDorSegment : global::Java.Lang.Object {
 		/// <summary><para>The constant for segments with field "Paying".</para></summary>
 		[global::Android.Runtime.RegisterAttribute ("PAYING")]
-		public const string Paying = (string) "pay";
+		public const string Paying = "pay";
 		/// <summary><para>The constant for segments with field "User Creation Date".</para></summary>
 		[global::Android.Runtime.RegisterAttribute ("USER_CREATION_DATE")]
-		public const string UserCreationDate = (string) "ucd";
+		public const string UserCreationDate = "ucd";
 
 		internal static IntPtr class_ref {
 			get {

@@ -1,5 +1,4 @@
 using Android.Runtime;
-using Com.Lorvodor.Adapters.Supersonicads;
 using Java.Interop;
 using Java.Lang;
 using System;

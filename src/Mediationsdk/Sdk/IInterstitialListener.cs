@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Com.Lorvodor.Mediationsdk.Logger;
 using Com.Lorvodor.Mediationsdk.Model;
-using Com.Lorvodor.Mediationsdk.Sdk;
 using Java.Interop;
 
 namespace Com.Lorvodor.Mediationsdk.Sdk

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Lorvodor.Mediationsdk.Sdk;
 using Java.Interop;
 
 namespace Com.Lorvodor.Mediationsdk.Sdk
